@@ -1,0 +1,16 @@
+namespace hornymeter.My
+{
+    //Visual Basic's My.Computer, for the code converted from it.
+    internal static class MyProject
+    {
+        private static readonly global::Microsoft.VisualBasic.Devices.Computer m_Computer = new global::Microsoft.VisualBasic.Devices.Computer();
+        
+        internal static global::Microsoft.VisualBasic.Devices.Computer Computer
+        {
+            get
+            {
+                return m_Computer;
+            }
+        }
+    }
+}
