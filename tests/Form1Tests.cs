@@ -126,13 +126,14 @@ namespace hornymeter.Tests
         [Fact]
         public void OutOfControl_Timer2FiresOnceAfterThreeSeconds()
         {
+            //Timer2 starts in the constructor, so the time counts from before it.
+            DateTime created = DateTime.Now;
             using (Form1 form = new Form1())
             {
-                DateTime shown = DateTime.Now;
                 form.Show();
                 Pump(() => form.Label2.Visible);
                 
-                Assert.InRange((DateTime.Now - shown).TotalSeconds, 2.9, 5);
+                Assert.InRange((DateTime.Now - created).TotalSeconds, 2.9, 5);
                 Assert.False(form.Timer2.Enabled);
                 Assert.False(form.Button2.Visible);
                 Assert.True(form.Button1.Visible);
