@@ -180,26 +180,26 @@ namespace hornymeter
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.Windows.Forms.MouseEventHandler MouseDown3EventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseDown);
-                global::System.Windows.Forms.MouseEventHandler MouseMove3EventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseMove);
-                global::System.Windows.Forms.MouseEventHandler MouseUp3EventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseUp);
-                global::System.EventHandler Click3EventHandler = new global::System.EventHandler(PictureBox1_Click);
+                global::System.Windows.Forms.MouseEventHandler MouseDownEventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseDown);
+                global::System.Windows.Forms.MouseEventHandler MouseMoveEventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseMove);
+                global::System.Windows.Forms.MouseEventHandler MouseUpEventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseUp);
+                global::System.EventHandler ClickEventHandler = new global::System.EventHandler(PictureBox1_Click);
                 global::System.Windows.Forms.PictureBox tempPictureBox = this._PictureBox1;
                 if (tempPictureBox != null)
                 {
-                    tempPictureBox.MouseDown -= MouseDown3EventHandler;
-                    tempPictureBox.MouseMove -= MouseMove3EventHandler;
-                    tempPictureBox.MouseUp -= MouseUp3EventHandler;
-                    tempPictureBox.Click -= Click3EventHandler;
+                    tempPictureBox.MouseDown -= MouseDownEventHandler;
+                    tempPictureBox.MouseMove -= MouseMoveEventHandler;
+                    tempPictureBox.MouseUp -= MouseUpEventHandler;
+                    tempPictureBox.Click -= ClickEventHandler;
                 }
                 this._PictureBox1 = value;
                 tempPictureBox = this._PictureBox1;
                 if (tempPictureBox != null)
                 {
-                    tempPictureBox.MouseDown += MouseDown3EventHandler;
-                    tempPictureBox.MouseMove += MouseMove3EventHandler;
-                    tempPictureBox.MouseUp += MouseUp3EventHandler;
-                    tempPictureBox.Click += Click3EventHandler;
+                    tempPictureBox.MouseDown += MouseDownEventHandler;
+                    tempPictureBox.MouseMove += MouseMoveEventHandler;
+                    tempPictureBox.MouseUp += MouseUpEventHandler;
+                    tempPictureBox.Click += ClickEventHandler;
                 }
             }
         }
@@ -232,17 +232,17 @@ namespace hornymeter
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler Tick3EventHandler = new global::System.EventHandler(Timer1_Tick);
+                global::System.EventHandler TickEventHandler = new global::System.EventHandler(Timer1_Tick);
                 global::System.Windows.Forms.Timer tempTimer = this._Timer1;
                 if (tempTimer != null)
                 {
-                    tempTimer.Tick -= Tick3EventHandler;
+                    tempTimer.Tick -= TickEventHandler;
                 }
                 this._Timer1 = value;
                 tempTimer = this._Timer1;
                 if (tempTimer != null)
                 {
-                    tempTimer.Tick += Tick3EventHandler;
+                    tempTimer.Tick += TickEventHandler;
                 }
             }
         }
@@ -275,17 +275,17 @@ namespace hornymeter
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler Tick3EventHandler = new global::System.EventHandler(Timer2_Tick);
+                global::System.EventHandler TickEventHandler = new global::System.EventHandler(Timer2_Tick);
                 global::System.Windows.Forms.Timer tempTimer = this._Timer2;
                 if (tempTimer != null)
                 {
-                    tempTimer.Tick -= Tick3EventHandler;
+                    tempTimer.Tick -= TickEventHandler;
                 }
                 this._Timer2 = value;
                 tempTimer = this._Timer2;
                 if (tempTimer != null)
                 {
-                    tempTimer.Tick += Tick3EventHandler;
+                    tempTimer.Tick += TickEventHandler;
                 }
             }
         }
@@ -318,17 +318,17 @@ namespace hornymeter
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler Click3EventHandler = new global::System.EventHandler(Button1_Click);
+                global::System.EventHandler ClickEventHandler = new global::System.EventHandler(Button1_Click);
                 global::System.Windows.Forms.Button tempButton = this._Button1;
                 if (tempButton != null)
                 {
-                    tempButton.Click -= Click3EventHandler;
+                    tempButton.Click -= ClickEventHandler;
                 }
                 this._Button1 = value;
                 tempButton = this._Button1;
                 if (tempButton != null)
                 {
-                    tempButton.Click += Click3EventHandler;
+                    tempButton.Click += ClickEventHandler;
                 }
             }
         }
@@ -377,17 +377,17 @@ namespace hornymeter
             [global::System.Diagnostics.DebuggerNonUserCode(), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler Click3EventHandler = new global::System.EventHandler(Button2_Click);
+                global::System.EventHandler ClickEventHandler = new global::System.EventHandler(Button2_Click);
                 global::System.Windows.Forms.Button tempButton = this._Button2;
                 if (tempButton != null)
                 {
-                    tempButton.Click -= Click3EventHandler;
+                    tempButton.Click -= ClickEventHandler;
                 }
                 this._Button2 = value;
                 tempButton = this._Button2;
                 if (tempButton != null)
                 {
-                    tempButton.Click += Click3EventHandler;
+                    tempButton.Click += ClickEventHandler;
                 }
             }
         }
