@@ -184,22 +184,20 @@ namespace hornymeter
                 global::System.Windows.Forms.MouseEventHandler MouseMoveEventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseMove);
                 global::System.Windows.Forms.MouseEventHandler MouseUpEventHandler = new global::System.Windows.Forms.MouseEventHandler(PictureBox1_MouseUp);
                 global::System.EventHandler ClickEventHandler = new global::System.EventHandler(PictureBox1_Click);
-                global::System.Windows.Forms.PictureBox tempPictureBox = this._PictureBox1;
-                if (tempPictureBox != null)
+                if (this._PictureBox1 != null)
                 {
-                    tempPictureBox.MouseDown -= MouseDownEventHandler;
-                    tempPictureBox.MouseMove -= MouseMoveEventHandler;
-                    tempPictureBox.MouseUp -= MouseUpEventHandler;
-                    tempPictureBox.Click -= ClickEventHandler;
+                    this._PictureBox1.MouseDown -= MouseDownEventHandler;
+                    this._PictureBox1.MouseMove -= MouseMoveEventHandler;
+                    this._PictureBox1.MouseUp -= MouseUpEventHandler;
+                    this._PictureBox1.Click -= ClickEventHandler;
                 }
                 this._PictureBox1 = value;
-                tempPictureBox = this._PictureBox1;
-                if (tempPictureBox != null)
+                if (this._PictureBox1 != null)
                 {
-                    tempPictureBox.MouseDown += MouseDownEventHandler;
-                    tempPictureBox.MouseMove += MouseMoveEventHandler;
-                    tempPictureBox.MouseUp += MouseUpEventHandler;
-                    tempPictureBox.Click += ClickEventHandler;
+                    this._PictureBox1.MouseDown += MouseDownEventHandler;
+                    this._PictureBox1.MouseMove += MouseMoveEventHandler;
+                    this._PictureBox1.MouseUp += MouseUpEventHandler;
+                    this._PictureBox1.Click += ClickEventHandler;
                 }
             }
         }
@@ -233,16 +231,14 @@ namespace hornymeter
             set
             {
                 global::System.EventHandler TickEventHandler = new global::System.EventHandler(Timer1_Tick);
-                global::System.Windows.Forms.Timer tempTimer = this._Timer1;
-                if (tempTimer != null)
+                if (this._Timer1 != null)
                 {
-                    tempTimer.Tick -= TickEventHandler;
+                    this._Timer1.Tick -= TickEventHandler;
                 }
                 this._Timer1 = value;
-                tempTimer = this._Timer1;
-                if (tempTimer != null)
+                if (this._Timer1 != null)
                 {
-                    tempTimer.Tick += TickEventHandler;
+                    this._Timer1.Tick += TickEventHandler;
                 }
             }
         }
@@ -276,16 +272,14 @@ namespace hornymeter
             set
             {
                 global::System.EventHandler TickEventHandler = new global::System.EventHandler(Timer2_Tick);
-                global::System.Windows.Forms.Timer tempTimer = this._Timer2;
-                if (tempTimer != null)
+                if (this._Timer2 != null)
                 {
-                    tempTimer.Tick -= TickEventHandler;
+                    this._Timer2.Tick -= TickEventHandler;
                 }
                 this._Timer2 = value;
-                tempTimer = this._Timer2;
-                if (tempTimer != null)
+                if (this._Timer2 != null)
                 {
-                    tempTimer.Tick += TickEventHandler;
+                    this._Timer2.Tick += TickEventHandler;
                 }
             }
         }
@@ -319,16 +313,14 @@ namespace hornymeter
             set
             {
                 global::System.EventHandler ClickEventHandler = new global::System.EventHandler(Button1_Click);
-                global::System.Windows.Forms.Button tempButton = this._Button1;
-                if (tempButton != null)
+                if (this._Button1 != null)
                 {
-                    tempButton.Click -= ClickEventHandler;
+                    this._Button1.Click -= ClickEventHandler;
                 }
                 this._Button1 = value;
-                tempButton = this._Button1;
-                if (tempButton != null)
+                if (this._Button1 != null)
                 {
-                    tempButton.Click += ClickEventHandler;
+                    this._Button1.Click += ClickEventHandler;
                 }
             }
         }
@@ -378,16 +370,14 @@ namespace hornymeter
             set
             {
                 global::System.EventHandler ClickEventHandler = new global::System.EventHandler(Button2_Click);
-                global::System.Windows.Forms.Button tempButton = this._Button2;
-                if (tempButton != null)
+                if (this._Button2 != null)
                 {
-                    tempButton.Click -= ClickEventHandler;
+                    this._Button2.Click -= ClickEventHandler;
                 }
                 this._Button2 = value;
-                tempButton = this._Button2;
-                if (tempButton != null)
+                if (this._Button2 != null)
                 {
-                    tempButton.Click += ClickEventHandler;
+                    this._Button2.Click += ClickEventHandler;
                 }
             }
         }
